@@ -26,7 +26,7 @@ namespace DOCConvExample
                 FileUpload1.SaveAs(fn);
                 Label1.Text = "File Uploaded: " + FileUpload1.FileName;
 
-                Type DOCConverter = Type.GetTypeFromProgID("DOCConverter.DOCConverterX");
+                Type DOCConverter = Type.GetType("DOCConverter.DOCConverterX, DOCConverter") ?? Type.GetTypeFromProgID("DOCConverter.DOCConverterX");
 
                 if (DOCConverter == null)
                 {
