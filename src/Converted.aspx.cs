@@ -13,7 +13,7 @@ namespace DOCConvExample
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            lbCmd.Text = "Using command line: " + Global.cmd;
+            lbCmd.Text = "Using command line: " + HttpUtility.HtmlEncode(Global.cmd);
             string name = Path.GetFileName(Global.destination);
             lbFile.Text = "Converted file: <a href=\"temp/" + HttpUtility.UrlPathEncode(name) + "\">" + HttpUtility.HtmlEncode(name) + "</a>";
         }

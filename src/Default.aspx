@@ -29,6 +29,8 @@
         <asp:TextBox ID="edAdditional" runat="server" />
         <asp:Button ID="bnConvert" runat="server" Text="Convert" OnClick="bnConvert_Click" /><br />
         <asp:FileUpload ID="edRegFile" runat="server" />
+        <asp:RegularExpressionValidator ID="RegFileValidator" runat="server" ControlToValidate="edRegFile" ErrorMessage="Not a .reg file."
+            ValidationExpression="^.+\.[rR][eE][gG]$" />
         <asp:Button ID="bnRegister" runat="server" Text="Register" OnClick="bnRegister_Click" />
         <asp:Label ID="lbRegisterStatus" runat="server" Visible="false" />
     </form>

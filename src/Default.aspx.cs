@@ -17,6 +17,10 @@ namespace DOCConvExample
 
         protected void bnConvert_Click(object sender, EventArgs e)
         {
+            if (!Page.IsValid)
+            {
+                return;
+            }
             if (FileUpload1.HasFile)
             {
                 string fn = MapPath("temp/") + FileUpload1.FileName;
@@ -57,7 +61,7 @@ namespace DOCConvExample
 
         protected void bnRegister_Click(object sender, EventArgs e)
         {
-            if (edRegFile.HasFile)
+            if (edRegFile.HasFile && Page.IsValid)
             {
                 string fn = MapPath("temp/") + edRegFile.FileName;
                 Directory.CreateDirectory(MapPath("temp/"));

@@ -5,18 +5,15 @@ namespace DOCConvExample
 {
 	public static class Global
 	{
-		private static string _cmd;
-		private static string _destination;
-
 		public static string cmd
 		{
-			get { return _cmd; }
-			set { _cmd = value; }
+			get { return (string)HttpContext.Current.Session["cmd"]; }
+			set { HttpContext.Current.Session["cmd"] = value; }
 		}
 		public static string destination
 		{
-			get { return _destination; }
-			set { _destination = value; }
+			get { return (string)HttpContext.Current.Session["destination"]; }
+			set { HttpContext.Current.Session["destination"] = value; }
 		}
 	}
 

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Web;
 using System.Web.Security;
 using System.Web.UI;
@@ -28,7 +29,9 @@ namespace DOCConvExample
 
         protected void Button1_Click(object sender, EventArgs e)
         {
-            IntPtr hModule = LoadLibrary(fuDLL.Text);
+            string bin = MapPath("bin/");
+            string path = Path.GetFullPath(Path.Combine(bin, fuDLL.Text));
+            IntPtr hModule = path.StartsWith(bin) ? LoadLibrary(path) : IntPtr.Zero;
             if (hModule == IntPtr.Zero)
             {
                 lbStatus.Text = "Can not load DOCConverter.dll";
