@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="WebForm1.aspx.cs" Inherits="DOCConvExample.WebForm1" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="RegSvr.aspx.cs" Inherits="DOCConvExample.WebForm1" %>
 <html>
 <body style="background-color: Gray">
     <form id="form1" runat="server">
