@@ -39,8 +39,7 @@ namespace DOCConvExample
             }
             IntPtr ptrDLLRegisterServer = GetProcAddress(hModule, "DllRegisterServer");
             DLLRegisterServerDelegate DLLRegisterServer = Marshal.GetDelegateForFunctionPointer(ptrDLLRegisterServer, typeof(DLLRegisterServerDelegate)) as DLLRegisterServerDelegate;
-            int Result = DLLRegisterServer();
-            if (Result == 0)
+            if (DLLRegisterServer() == 0)
             {
                 lbStatus.Text = "Registrartion succesful!";
                 lbStatus.ForeColor = System.Drawing.Color.White;
