@@ -38,7 +38,7 @@ namespace DOCConvExample
                 return;
             }
             IntPtr ptrDLLRegisterServer = GetProcAddress(hModule, "DllRegisterServer");
-            DLLRegisterServerDelegate DLLRegisterServer = Marshal.GetDelegateForFunctionPointer(ptrDLLRegisterServer, typeof(DLLRegisterServerDelegate)) as DLLRegisterServerDelegate;
+            DLLRegisterServerDelegate DLLRegisterServer = Marshal.GetDelegateForFunctionPointer<DLLRegisterServerDelegate>(ptrDLLRegisterServer);
             if (DLLRegisterServer() == 0)
             {
                 lbStatus.Text = "Registrartion succesful!";
